@@ -23,11 +23,12 @@ namespace Android.Runtime {
 		// A local ref to a new proxy of the interfaces of those JNI names, separated by spaces.
 		internal static IntPtr Create (string interfaceNames)
 		{
-			var arg = new JValue (JNIEnv.NewString (interfaceNames));
+			IntPtr names = JNIEnv.NewString (interfaceNames);
+			var arg = new JValue (names);
 			try {
 				return JNIEnv.CallStaticObjectMethod ("mono/android/ManagedProxy", "create", "(Ljava/lang/String;)Ljava/lang/Object;", &arg);
 			} finally {
-				JNIEnv.DeleteLocalRef (*(IntPtr*) &arg);
+				JNIEnv.DeleteLocalRef (names);
 			}
 		}
 
