@@ -77,7 +77,7 @@ namespace DevExpress.Android.Scheduler.Providers {
 			const string __id = "cancelRequestedViews.(Lcom/devexpress/scheduler/panels/ManagedLayoutViewGroup;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) viewGroup == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewGroup).Handle);
+				__args [0] = new JniArgumentValue (viewGroup == null ? IntPtr.Zero : viewGroup.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (viewGroup);
@@ -181,7 +181,7 @@ namespace DevExpress.Android.Scheduler.Providers {
 
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-					__args [0] = new JniArgumentValue (viewProviderContainer == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) viewProviderContainer).Handle);
+					__args [0] = new JniArgumentValue (viewProviderContainer == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewProviderContainer).Handle);
 					__args [1] = new JniArgumentValue (logicalIndex);
 					JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Lcom/devexpress/scheduler/providers/ViewProviderContainer;I)V", GetType (), __args);
 					SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);

@@ -111,7 +111,7 @@ namespace DevExpress.Android.Scheduler.Providers {
 			if (id_cancelRequestedViews_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_ == IntPtr.Zero)
 				id_cancelRequestedViews_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_ = JNIEnv.GetMethodID (class_ref, "cancelRequestedViews", "(Lcom/devexpress/scheduler/panels/ManagedLayoutViewGroup;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_cancelRequestedViews_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_, __args);
 		}
 

@@ -106,7 +106,7 @@ namespace DevExpress.Android.Scheduler.Providers {
 				if (id_setOwnerPanel_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_ == IntPtr.Zero)
 					id_setOwnerPanel_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_ = JNIEnv.GetMethodID (class_ref, "setOwnerPanel", "(Lcom/devexpress/scheduler/panels/ManagedLayoutViewGroup;)V");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JValue (value == null ? IntPtr.Zero : value.Handle);
 				JNIEnv.CallVoidMethod  (Handle, id_setOwnerPanel_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_, __args);
 			}
 		}
@@ -194,7 +194,7 @@ namespace DevExpress.Android.Scheduler.Providers {
 			if (id_bindView_Landroid_view_View_ == IntPtr.Zero)
 				id_bindView_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "bindView", "(Landroid/view/View;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_bindView_Landroid_view_View_, __args);
 		}
 
@@ -204,7 +204,7 @@ namespace DevExpress.Android.Scheduler.Providers {
 				id_createNewView_ILandroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "createNewView", "(ILandroid/content/Context;)Landroid/view/View;");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_createNewView_ILandroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -269,7 +269,7 @@ namespace DevExpress.Android.Scheduler.Providers {
 			if (id_recycleView_Landroid_view_View_ == IntPtr.Zero)
 				id_recycleView_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "recycleView", "(Landroid/view/View;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_recycleView_Landroid_view_View_, __args);
 		}
 

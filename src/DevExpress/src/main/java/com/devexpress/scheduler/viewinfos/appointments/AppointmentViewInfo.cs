@@ -406,7 +406,7 @@ namespace DevExpress.Android.Scheduler.ViewInfos.Appointments {
 				const string __id = "setTextElementInfo.(Lcom/devexpress/scheduler/viewInfos/TextElementViewInfo;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : value.Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					GC.KeepAlive (value);
