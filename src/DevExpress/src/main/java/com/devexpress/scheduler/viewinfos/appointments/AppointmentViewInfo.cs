@@ -90,9 +90,7 @@ namespace DevExpress.Android.Scheduler.ViewInfos.Appointments {
 			[Register ("getImagesTintColor", "()I", "GetGetImagesTintColorHandler")]
 			get {
 				const string __id = "getImagesTintColor.()I";
-				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 			[Register ("setImagesTintColor", "(I)V", "GetSetImagesTintColor_IHandler")]
 			set {
@@ -141,9 +139,7 @@ namespace DevExpress.Android.Scheduler.ViewInfos.Appointments {
 			[Register ("getShowChangedRecurrenceImage", "()Z", "GetGetShowChangedRecurrenceImageHandler")]
 			get {
 				const string __id = "getShowChangedRecurrenceImage.()Z";
-				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 			[Register ("setShowChangedRecurrenceImage", "(Z)V", "GetSetShowChangedRecurrenceImage_ZHandler")]
 			set {
@@ -192,9 +188,7 @@ namespace DevExpress.Android.Scheduler.ViewInfos.Appointments {
 			[Register ("getShowRecurrenceImage", "()Z", "GetGetShowRecurrenceImageHandler")]
 			get {
 				const string __id = "getShowRecurrenceImage.()Z";
-				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 			[Register ("setShowRecurrenceImage", "(Z)V", "GetSetShowRecurrenceImage_ZHandler")]
 			set {
@@ -243,9 +237,7 @@ namespace DevExpress.Android.Scheduler.ViewInfos.Appointments {
 			[Register ("getShowReminderImage", "()Z", "GetGetShowReminderImageHandler")]
 			get {
 				const string __id = "getShowReminderImage.()Z";
-				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 			[Register ("setShowReminderImage", "(Z)V", "GetSetShowReminderImage_ZHandler")]
 			set {
@@ -294,9 +286,7 @@ namespace DevExpress.Android.Scheduler.ViewInfos.Appointments {
 			[Register ("getStatusColor", "()I", "GetGetStatusColorHandler")]
 			get {
 				const string __id = "getStatusColor.()I";
-				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 			[Register ("setStatusColor", "(I)V", "GetSetStatusColor_IHandler")]
 			set {
@@ -345,9 +335,7 @@ namespace DevExpress.Android.Scheduler.ViewInfos.Appointments {
 			[Register ("getStatusWidth", "()I", "GetGetStatusWidthHandler")]
 			get {
 				const string __id = "getStatusWidth.()I";
-				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 			[Register ("setStatusWidth", "(I)V", "GetSetStatusWidth_IHandler")]
 			set {
@@ -397,8 +385,7 @@ namespace DevExpress.Android.Scheduler.ViewInfos.Appointments {
 			[Register ("getTextElementInfo", "()Lcom/devexpress/scheduler/viewInfos/TextElementViewInfo;", "GetGetTextElementInfoHandler")]
 			get {
 				const string __id = "getTextElementInfo.()Lcom/devexpress/scheduler/viewInfos/TextElementViewInfo;";
-				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Scheduler.ViewInfos.TextElementViewInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 			[Register ("setTextElementInfo", "(Lcom/devexpress/scheduler/viewInfos/TextElementViewInfo;)V", "GetSetTextElementInfo_Lcom_devexpress_scheduler_viewInfos_TextElementViewInfo_Handler")]
