@@ -39,8 +39,7 @@ namespace DevExpress.Android.Scheduler.Panels {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (_members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
 			} finally {
 				GC.KeepAlive (context);

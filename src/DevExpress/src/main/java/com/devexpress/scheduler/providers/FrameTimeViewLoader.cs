@@ -45,9 +45,7 @@ namespace DevExpress.Android.Scheduler.Providers {
 				return;
 
 			try {
-
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -183,8 +181,7 @@ namespace DevExpress.Android.Scheduler.Providers {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 					__args [0] = new JniArgumentValue (viewProviderContainer == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewProviderContainer).Handle);
 					__args [1] = new JniArgumentValue (logicalIndex);
-					JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Lcom/devexpress/scheduler/providers/ViewProviderContainer;I)V", GetType (), __args);
-					SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+					SetHandle (_members.InstanceMethods.StartCreateInstance ("(Lcom/devexpress/scheduler/providers/ViewProviderContainer;I)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lcom/devexpress/scheduler/providers/ViewProviderContainer;I)V", this, __args);
 				} finally {
 					GC.KeepAlive (viewProviderContainer);

@@ -37,9 +37,7 @@ namespace DevExpress.Android.Scheduler.ViewInfos {
 				return;
 
 			try {
-
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
