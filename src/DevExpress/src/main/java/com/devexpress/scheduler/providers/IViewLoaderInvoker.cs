@@ -69,11 +69,11 @@ namespace DevExpress.Android.Scheduler.Providers {
 			return cb_cancelRequestedViews_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_;
 		}
 
-		static void n_CancelRequestedViews_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_CancelRequestedViews_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_ (IntPtr jnienv, IntPtr native__this, IntPtr native_viewGroup)
 		{
 			global::DevExpress.Android.Scheduler.Providers.IViewLoader __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Scheduler.Providers.IViewLoader> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::DevExpress.Android.Scheduler.Panels.ManagedLayoutViewGroup? p0 = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Scheduler.Panels.ManagedLayoutViewGroup> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			__this.CancelRequestedViews (p0!);
+			global::DevExpress.Android.Scheduler.Panels.ManagedLayoutViewGroup? viewGroup = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Scheduler.Panels.ManagedLayoutViewGroup> (native_viewGroup, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.CancelRequestedViews (viewGroup!);
 		}
 
 		nint id_recycle;
@@ -99,19 +99,19 @@ namespace DevExpress.Android.Scheduler.Providers {
 			return cb_requestNewView_Lcom_devexpress_scheduler_providers_ViewProviderContainer_I;
 		}
 
-		static void n_RequestNewView_Lcom_devexpress_scheduler_providers_ViewProviderContainer_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		static void n_RequestNewView_Lcom_devexpress_scheduler_providers_ViewProviderContainer_I (IntPtr jnienv, IntPtr native__this, IntPtr native_viewProviderContainer, int logicalIndex)
 		{
 			global::DevExpress.Android.Scheduler.Providers.IViewLoader __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Scheduler.Providers.IViewLoader> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::DevExpress.Android.Scheduler.Providers.IViewProviderContainer? p0 = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Scheduler.Providers.IViewProviderContainer> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			__this.RequestNewView (p0!, p1);
+			global::DevExpress.Android.Scheduler.Providers.IViewProviderContainer? viewProviderContainer = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Scheduler.Providers.IViewProviderContainer> (native_viewProviderContainer, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.RequestNewView (viewProviderContainer!, logicalIndex);
 		}
 
-		public unsafe void CancelRequestedViews (global::DevExpress.Android.Scheduler.Panels.ManagedLayoutViewGroup? p0)
+		public unsafe void CancelRequestedViews (global::DevExpress.Android.Scheduler.Panels.ManagedLayoutViewGroup? viewGroup)
 		{
 			if (id_cancelRequestedViews_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_ == IntPtr.Zero)
 				id_cancelRequestedViews_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_ = JNIEnv.GetMethodID (class_ref, "cancelRequestedViews", "(Lcom/devexpress/scheduler/panels/ManagedLayoutViewGroup;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+			__args [0] = new JValue (viewGroup == null ? IntPtr.Zero : viewGroup.Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_cancelRequestedViews_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_, __args);
 		}
 
@@ -122,13 +122,13 @@ namespace DevExpress.Android.Scheduler.Providers {
 			JNIEnv.CallVoidMethod  (Handle, id_recycle);
 		}
 
-		public unsafe void RequestNewView (global::DevExpress.Android.Scheduler.Providers.IViewProviderContainer? p0, int p1)
+		public unsafe void RequestNewView (global::DevExpress.Android.Scheduler.Providers.IViewProviderContainer? viewProviderContainer, int logicalIndex)
 		{
 			if (id_requestNewView_Lcom_devexpress_scheduler_providers_ViewProviderContainer_I == IntPtr.Zero)
 				id_requestNewView_Lcom_devexpress_scheduler_providers_ViewProviderContainer_I = JNIEnv.GetMethodID (class_ref, "requestNewView", "(Lcom/devexpress/scheduler/providers/ViewProviderContainer;I)V");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (p1);
+			__args [0] = new JValue (viewProviderContainer == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewProviderContainer).Handle);
+			__args [1] = new JValue (logicalIndex);
 			JNIEnv.CallVoidMethod  (Handle, id_requestNewView_Lcom_devexpress_scheduler_providers_ViewProviderContainer_I, __args);
 		}
 

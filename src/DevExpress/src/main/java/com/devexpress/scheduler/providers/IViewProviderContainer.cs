@@ -27,11 +27,11 @@ namespace DevExpress.Android.Scheduler.Providers {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.scheduler.providers']/interface[@name='ViewProviderContainer']/method[@name='bindView' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
 		[Register ("bindView", "(Landroid/view/View;)V", "GetBindView_Landroid_view_View_Handler:DevExpress.Android.Scheduler.Providers.IViewProviderContainerInvoker, DevExpress.Android.Scheduler")]
-		void BindView (global::Android.Views.View? p0);
+		void BindView (global::Android.Views.View? view);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.scheduler.providers']/interface[@name='ViewProviderContainer']/method[@name='createNewView' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='android.content.Context']]"
 		[Register ("createNewView", "(ILandroid/content/Context;)Landroid/view/View;", "GetCreateNewView_ILandroid_content_Context_Handler:DevExpress.Android.Scheduler.Providers.IViewProviderContainerInvoker, DevExpress.Android.Scheduler")]
-		global::Android.Views.View? CreateNewView (int p0, global::Android.Content.Context? p1);
+		global::Android.Views.View? CreateNewView (int logicalIndex, global::Android.Content.Context? context);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.scheduler.providers']/interface[@name='ViewProviderContainer']/method[@name='getStubColor' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getStubColor", "(I)I", "GetGetStubColor_IHandler:DevExpress.Android.Scheduler.Providers.IViewProviderContainerInvoker, DevExpress.Android.Scheduler")]
@@ -43,7 +43,7 @@ namespace DevExpress.Android.Scheduler.Providers {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.scheduler.providers']/interface[@name='ViewProviderContainer']/method[@name='recycleView' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
 		[Register ("recycleView", "(Landroid/view/View;)V", "GetRecycleView_Landroid_view_View_Handler:DevExpress.Android.Scheduler.Providers.IViewProviderContainerInvoker, DevExpress.Android.Scheduler")]
-		void RecycleView (global::Android.Views.View? p0);
+		void RecycleView (global::Android.Views.View? view);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.scheduler.providers']/interface[@name='ViewProviderContainer']/method[@name='requestView' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("requestView", "(I)Landroid/view/View;", "GetRequestView_IHandler:DevExpress.Android.Scheduler.Providers.IViewProviderContainerInvoker, DevExpress.Android.Scheduler")]

@@ -88,11 +88,11 @@ namespace DevExpress.Android.Scheduler.Providers {
 			return cb_setOwnerPanel_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_;
 		}
 
-		static void n_SetOwnerPanel_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_SetOwnerPanel_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ownerPanel)
 		{
 			global::DevExpress.Android.Scheduler.Providers.IViewProviderContainer __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Scheduler.Providers.IViewProviderContainer> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::DevExpress.Android.Scheduler.Panels.ManagedLayoutViewGroup? p0 = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Scheduler.Panels.ManagedLayoutViewGroup> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			__this.OwnerPanel = p0;
+			global::DevExpress.Android.Scheduler.Panels.ManagedLayoutViewGroup? ownerPanel = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Scheduler.Panels.ManagedLayoutViewGroup> (native_ownerPanel, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.OwnerPanel = ownerPanel;
 		}
 		nint id_getOwnerPanel;
 		nint id_setOwnerPanel_Lcom_devexpress_scheduler_panels_ManagedLayoutViewGroup_;
@@ -162,11 +162,11 @@ namespace DevExpress.Android.Scheduler.Providers {
 			return cb_bindView_Landroid_view_View_;
 		}
 
-		static void n_BindView_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_BindView_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_view)
 		{
 			global::DevExpress.Android.Scheduler.Providers.IViewProviderContainer __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Scheduler.Providers.IViewProviderContainer> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Android.Views.View? p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			__this.BindView (p0!);
+			global::Android.Views.View? view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.BindView (view!);
 		}
 
 		static Delegate GetCreateNewView_ILandroid_content_Context_Handler ()
@@ -176,11 +176,11 @@ namespace DevExpress.Android.Scheduler.Providers {
 			return cb_createNewView_ILandroid_content_Context_;
 		}
 
-		static IntPtr n_CreateNewView_ILandroid_content_Context_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+		static IntPtr n_CreateNewView_ILandroid_content_Context_ (IntPtr jnienv, IntPtr native__this, int logicalIndex, IntPtr native_context)
 		{
 			global::DevExpress.Android.Scheduler.Providers.IViewProviderContainer __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Scheduler.Providers.IViewProviderContainer> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Android.Content.Context? p1 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.CreateNewView (p0, p1!));
+			global::Android.Content.Context? context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.CreateNewView (logicalIndex, context!));
 		}
 
 		nint id_bindView_Landroid_view_View_;
@@ -189,22 +189,22 @@ namespace DevExpress.Android.Scheduler.Providers {
 		nint id_recycle;
 		nint id_recycleView_Landroid_view_View_;
 		nint id_requestView_I;
-		public unsafe void BindView (global::Android.Views.View? p0)
+		public unsafe void BindView (global::Android.Views.View? view)
 		{
 			if (id_bindView_Landroid_view_View_ == IntPtr.Zero)
 				id_bindView_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "bindView", "(Landroid/view/View;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+			__args [0] = new JValue (view == null ? IntPtr.Zero : view.Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_bindView_Landroid_view_View_, __args);
 		}
 
-		public unsafe global::Android.Views.View? CreateNewView (int p0, global::Android.Content.Context? p1)
+		public unsafe global::Android.Views.View? CreateNewView (int logicalIndex, global::Android.Content.Context? context)
 		{
 			if (id_createNewView_ILandroid_content_Context_ == IntPtr.Zero)
 				id_createNewView_ILandroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "createNewView", "(ILandroid/content/Context;)Landroid/view/View;");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+			__args [0] = new JValue (logicalIndex);
+			__args [1] = new JValue (context == null ? IntPtr.Zero : context.Handle);
 			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_createNewView_ILandroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -257,19 +257,19 @@ namespace DevExpress.Android.Scheduler.Providers {
 			return cb_recycleView_Landroid_view_View_;
 		}
 
-		static void n_RecycleView_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_RecycleView_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_view)
 		{
 			global::DevExpress.Android.Scheduler.Providers.IViewProviderContainer __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Scheduler.Providers.IViewProviderContainer> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Android.Views.View? p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			__this.RecycleView (p0!);
+			global::Android.Views.View? view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.RecycleView (view!);
 		}
 
-		public unsafe void RecycleView (global::Android.Views.View? p0)
+		public unsafe void RecycleView (global::Android.Views.View? view)
 		{
 			if (id_recycleView_Landroid_view_View_ == IntPtr.Zero)
 				id_recycleView_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "recycleView", "(Landroid/view/View;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+			__args [0] = new JValue (view == null ? IntPtr.Zero : view.Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_recycleView_Landroid_view_View_, __args);
 		}
 
